@@ -84,5 +84,26 @@ namespace Leap.SvcLib.Timesheet.Tests
             Assert.Equal(-1, CallService(Request));
             Assert.Contains("The callback failed.", _log.ToString());
         }
+
+        [Fact]
+        public void ClientSendsThroughNamedEndpoint()
+        {
+            var callback = new RecordingCallback();
+            IServiceCallback.CallbackHandler = callback;
+            _host.Open();
+
+            new TimesheetServiceClient("Timesheet").PerformAction(Request);
+
+            Assert.Equal(Request, callback.Received);
+        }
+
+        [Fact]
+        public void ClientLogsWhenServiceIsDown()
+        {
+            new TimesheetServiceClient("Timesheet").PerformAction(Request);
+
+            Assert.Contains("Error while attempting to invoke TimesheetServiceClient PerformAction()...", _log.ToString());
+            Assert.Contains("EndpointNotFoundException", _log.ToString());
+        }
     }
 }

@@ -19,7 +19,7 @@ namespace Leap.SvcLib.Timesheet
         /// <param name="endpointConfigurationName">Endpoint configuration (WCF Protocol)</param>
         public TimesheetServiceClient(string endpointConfigurationName)
         {
-            _serviceClient = new TimesheetServiceRef.TimesheetServiceClient();
+            _serviceClient = new TimesheetServiceRef.TimesheetServiceClient(endpointConfigurationName);
         }
         /// <summary>
         /// Sends the command to the Timesheet WCF service. Errors are logged.
