@@ -105,5 +105,32 @@ namespace Leap.SvcLib.Timesheet.Tests
             Assert.Contains("Error while attempting to invoke TimesheetServiceClient PerformAction()...", _log.ToString());
             Assert.Contains("EndpointNotFoundException", _log.ToString());
         }
+
+        /// <summary>
+        /// A call that fails leaves a net.tcp channel unusable: the next call must not go through it.
+        /// </summary>
+        [Fact]
+        public void ClientReachesServiceAgainAfterItRestarts()
+        {
+            const string TcpAddress = "net.tcp://localhost:8734/TimesheetService";
+            var callback = new RecordingCallback();
+            IServiceCallback.CallbackHandler = callback;
+            var tcpHost = new ServiceHost(typeof(TimesheetService));
+            tcpHost.AddServiceEndpoint(typeof(ITimesheetService), new NetTcpBinding(), TcpAddress);
+            tcpHost.Open();
+            var client = new TimesheetServiceClient("TimesheetTcp");
+            client.PerformAction(Request);
+            tcpHost.Abort();
+            client.PerformAction(Request);
+
+            tcpHost = new ServiceHost(typeof(TimesheetService));
+            tcpHost.AddServiceEndpoint(typeof(ITimesheetService), new NetTcpBinding(), TcpAddress);
+            tcpHost.Open();
+            callback.Received = null;
+            client.PerformAction(Request);
+            tcpHost.Abort();
+
+            Assert.Equal(Request, callback.Received);
+        }
     }
 }

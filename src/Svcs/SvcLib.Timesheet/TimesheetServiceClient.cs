@@ -14,11 +14,17 @@ namespace Leap.SvcLib.Timesheet
         TimesheetServiceRef.TimesheetServiceClient _serviceClient;
 
         /// <summary>
+        /// The endpoint configuration that the generated client is made from.
+        /// </summary>
+        readonly string _endpointConfigurationName;
+
+        /// <summary>
         /// Timesheet WCF Client constructor.
         /// </summary>
         /// <param name="endpointConfigurationName">Endpoint configuration (WCF Protocol)</param>
         public TimesheetServiceClient(string endpointConfigurationName)
         {
+            _endpointConfigurationName = endpointConfigurationName;
             _serviceClient = new TimesheetServiceRef.TimesheetServiceClient(endpointConfigurationName);
         }
         /// <summary>
@@ -35,6 +41,12 @@ namespace Leap.SvcLib.Timesheet
             {
                 LogHelper.LogInfo("Error while attempting to invoke TimesheetServiceClient PerformAction()...");
                 LogHelper.LogError(exc);
+                // The failure may leave the channel unusable: abort it, if it was made, and make a new one for the next call
+                if (_serviceClient.State != CommunicationState.Created)
+                {
+                    _serviceClient.Abort();
+                }
+                _serviceClient = new TimesheetServiceRef.TimesheetServiceClient(_endpointConfigurationName);
             }
         }
     }
